@@ -6,6 +6,7 @@ public class enemypickup1 : MonoBehaviour
     public Image healthbar;
     public GameObject body;
     public int Hit = 4;
+    bool wrecked;
     // Start is called before the first frame update
     void Start()
     {
@@ -51,6 +52,11 @@ public class enemypickup1 : MonoBehaviour
 
     public void destroycar()
     {
+        if (wrecked)
+        {
+            return;
+        }
+        wrecked = true;
         Destroy(gameObject, 0.001f);
         Instantiate(body, transform.position, transform.rotation);
     }
